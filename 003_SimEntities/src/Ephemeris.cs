@@ -35,7 +35,8 @@ namespace SimEntities
 
 		/// <summary>
 		/// These aliases share storage with X, Y and Z. After ToPolar, R is the radius, Horizontal
-		/// the azimuth and Vertical the angle from the Z axis, both angles in radians.
+		/// the longitude or right ascension and Vertical the latitude or declination (the angle
+		/// from the XY plane), both angles in radians.
 		/// </summary>
 		public double R { get { return X; } set { X = value; } }
 		public double Horizontal { get { return Y; } set { Y = value; } }
@@ -101,10 +102,11 @@ namespace SimEntities
 				return this;
 
 			Ephemeris polarCoords = new Ephemeris();
-			// For example, (1, 1, 0) gives R ≈ 1.414, Horizontal = π/4 and Vertical = π/2.
+			// For example, (1, 1, 0) gives R ≈ 1.414, Horizontal = π/4 and Vertical = 0; (0, 0, 1)
+			// gives Vertical = π/2.
 			polarCoords.X = Math.Sqrt( X*X + Y*Y + Z*Z );
 			polarCoords.Y = Math.Atan2( Y, X );
-			polarCoords.Z = Math.Acos( Z / polarCoords.X );
+			polarCoords.Z = Math.Asin( Z / polarCoords.X );
 			polarCoords.T = T;
 
 			return polarCoords;
@@ -127,15 +129,15 @@ namespace SimEntities
 
 		/// <summary>
 		/// Reads the fields as polar coordinates in the ToPolar layout, with angles in radians. For
-		/// example, R 2, Horizontal 0 and Vertical π/2 give (2, 0, 0).
+		/// example, R 2, Horizontal 0 and Vertical 0 give (2, 0, 0); Vertical π/2 gives (0, 0, 2).
 		/// </summary>
 		public Ephemeris FromEquatorial()
 		{
 			return new Ephemeris()
 				{
-					X = R * Math.Cos( Horizontal ) * Math.Sin( Vertical ),
-					Y = R * Math.Sin( Horizontal ) * Math.Sin( Vertical ),
-					Z = R * Math.Cos( Vertical ),
+					X = R * Math.Cos( Vertical ) * Math.Cos( Horizontal ),
+					Y = R * Math.Cos( Vertical ) * Math.Sin( Horizontal ),
+					Z = R * Math.Sin( Vertical ),
 					T = T
 				};
 		}

@@ -1,0 +1,11 @@
+using Engine.MapSystem;
+
+namespace SimEntities
+{
+	/// <summary>
+	/// Defines a <see cref="Galaxy"/>.
+	/// </summary>
+	public class GalaxyType : MapObjectType
+	{
+	}
+}

@@ -1,0 +1,11 @@
+using Engine.MapSystem;
+
+namespace SimEntities
+{
+	/// <summary>
+	/// Defines a <see cref="SpaceMap"/>.
+	/// </summary>
+	public class SpaceMapType : MapType
+	{
+	}
+}

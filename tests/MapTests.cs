@@ -1,6 +1,9 @@
+using System;
 using System.Linq;
 using Engine.EntitySystem;
 using Engine.MapSystem;
+using Engine.MathEx;
+using Engine.Utils;
 using SimEntities;
 using WindowsAppFramework;
 using Xunit;
@@ -9,25 +12,78 @@ using Xunit;
 
 namespace Helios.Tests
 {
-	public class MapTests
+	/// <summary>The engine started and the shipped map loaded as the programs do it, shut down after each test.</summary>
+	public class LoadedMap : IDisposable
+	{
+		public LoadedMap()
+		{
+			Assert.True( WindowsAppWorld.Init( null, "Logs/Tests.log" ) );
+			new NASAInteractionManager().SetAsActiveInstance();
+			Assert.True( WindowsAppWorld.MapLoad( @"Maps\SolarSystem\Map.map", true ) );
+		}
+
+		public static CelestialBody Body( string name )
+		{
+			return (CelestialBody)Entities.Instance.GetByName( name );
+		}
+
+		public void Dispose()
+		{
+			WindowsAppWorld.Shutdown();
+		}
+	}
+
+	public class MapTests : LoadedMap
 	{
 		[Fact]
 		public void LoadsTheShippedMap()
 		{
-			Assert.True( WindowsAppWorld.Init( null, "Logs/Tests.log" ) );
-			new NASAInteractionManager();
-			try
-			{
-				Assert.True( WindowsAppWorld.MapLoad( @"Maps\SolarSystem\Map.map", true ) );
-				Assert.IsType<SpaceMap>( Map.Instance );
-				Assert.Equal( 5, StarSystem.Instance.Bodies.Count );
-				CelestialBody moon = (CelestialBody)Entities.Instance.GetByName( "Moon" );
-				Assert.Equal( "Earth", StarSystem.Instance.GetCentralBodyFor( moon ).Name );
-			}
-			finally
-			{
-				WindowsAppWorld.Shutdown();
-			}
+			Assert.IsType<SpaceMap>( Map.Instance );
+			Assert.Equal( new[] { "Sun", "Earth", "Moon", "Mars", "Jupiter" }, StarSystem.Instance.Bodies.Select( b => b.OrbitingBody.Name ) );
+			Assert.Equal( new[] { null, "Sun", "Earth", "Sun", "Sun" }, StarSystem.Instance.Bodies.Select( b => b.CentralBody == null ? null : b.CentralBody.Name ) );
+
+			CelestialBody earth = Body( "Earth" );
+			Assert.Equal( 12756, earth.Type.Diameter );
+			Assert.True( earth.Type.IsPlanet );
+			Assert.NotNull( earth.BodyMesh );
+
+			double t = AstronomyUtils.JulianTimeDifference( StarSystem.Instance.CurrentTime );
+			Vec3 expected = Body( "Sun" ).Position + InteractionManager.ActiveInstance.RelativePosition( t, earth ) * CelestialBody.DistanceScale * CelestialBody.DisplayScale;
+			Assert.True( ( earth.Position - expected ).Length() < 1 );
+			Assert.True( earth.Position.Length() > 1000 );
+
+			Assert.Equal( 10, StarSystem.Instance.Galaxy.Stars.Count );
+			Assert.Equal( "Sirius", StarSystem.Instance.Galaxy.Stars[ 0 ].ProperName );
+		}
+
+		[Fact]
+		public void AMissingMapLoadsNothing()
+		{
+			Assert.False( WindowsAppWorld.MapLoad( @"Maps\None\Map.map", true ) );
+			Assert.Null( Map.Instance );
+			Assert.Null( StarSystem.Instance );
+		}
+
+		[Fact]
+		public void ATextBlockDumpReadsBack()
+		{
+			TextBlock root = new TextBlock();
+			TextBlock child = root.AddChild( "type", "Earth" );
+			child.SetAttribute( "orbitColor", "0 0.5 1" );
+			child.SetAttribute( "meshName", @"Types\Sphere.mesh" );
+			child.AddChild( "attachedObjects" ).AddChild( "mesh" ).SetAttribute( "quote", "a \"b\"" );
+
+			string error;
+			TextBlock read = TextBlock.Parse( root.DumpToString(), out error );
+			Assert.Null( error );
+			Assert.Equal( root.DumpToString(), read.DumpToString() );
+			Assert.Equal( "Earth", read.Children[ 0 ].Data );
+			Assert.Equal( "0 0.5 1", read.Children[ 0 ].GetAttribute( "orbitColor" ) );
+			Assert.Equal( "a \"b\"", read.Children[ 0 ].Children[ 0 ].Children[ 0 ].GetAttribute( "quote" ) );
+			Assert.Equal( "", read.Children[ 0 ].GetAttribute( "absent" ) );
+
+			Assert.Null( TextBlock.Parse( "block\n{\n\ta = 1\n", out error ) );
+			Assert.NotNull( error );
 		}
 	}
 }

@@ -1,0 +1,99 @@
+using System;
+using System.Linq;
+using Engine.EntitySystem;
+using Engine.MapSystem;
+using SimEntities;
+using Xunit;
+
+namespace Helios.Tests
+{
+	public class SimEntitiesTests : LoadedMap
+	{
+		static readonly DateTime J2000 = new DateTime( 2000, 1, 1, 12, 0, 0 );
+
+		[Fact]
+		public void EarthAtJ2000FromTheApproximateElements()
+		{
+			Ephemeris earth = InteractionManager.ActiveInstance.AbsoluteEphemeris( 0, Body( "Earth" ) );
+			Assert.Equal( -0.177, earth.X, 2 );
+			Assert.Equal( 0.967, earth.Y, 2 );
+			Assert.Equal( 0, earth.Z, 3 );
+		}
+
+		[Fact]
+		public void AMoonsAbsoluteEphemerisSumsItsChain()
+		{
+			InteractionManager m = InteractionManager.ActiveInstance;
+			Ephemeris moon = m.AbsoluteEphemeris( 100, Body( "Moon" ) );
+			Ephemeris sum = m.RelativeEphemeris( 100, Body( "Moon" ) ) + m.RelativeEphemeris( 100, Body( "Earth" ) ) + m.RelativeEphemeris( 100, Body( "Sun" ) );
+			Assert.Equal( sum.X, moon.X, 12 );
+			Assert.Equal( sum.Y, moon.Y, 12 );
+			Assert.InRange( ( moon - m.AbsoluteEphemeris( 100, Body( "Earth" ) ) ).ToPolar().R, 0.0023, 0.0028 );
+		}
+
+		[Fact]
+		public void TheStarSystemTicksItsClockAndMovesItsBodies()
+		{
+			StarSystem system = StarSystem.Instance;
+			system.CurrentTime = J2000;
+			system.Step = new StarSystem.SimStep( TimeSpan.FromDays( 1 ), 1, 0 );
+			Engine.MathEx.Vec3 before = Body( "Earth" ).Position;
+
+			EntitySystemWorld.Instance.Tick( false );
+
+			Assert.Equal( J2000.AddMonths( 1 ).AddDays( 1 ), system.CurrentTime );
+			Assert.NotEqual( before, Body( "Earth" ).Position );
+
+			EntitySystemWorld.Instance.Simulation = false;
+			EntitySystemWorld.Instance.Tick( false );
+			Assert.Equal( J2000.AddMonths( 1 ).AddDays( 1 ), system.CurrentTime );
+		}
+
+		[Fact]
+		public void APastTheCalendarStepStopsTheSimulation()
+		{
+			bool raised = false;
+			StarSystem.Instance.DateOutOfRange += delegate { raised = true; };
+			StarSystem.Instance.CurrentTime = DateTime.MaxValue.AddMinutes( -5 );
+
+			EntitySystemWorld.Instance.Tick( false );
+
+			Assert.True( raised );
+			Assert.False( EntitySystemWorld.Instance.Simulation );
+		}
+
+		[Fact]
+		public void TheStarfieldAttachesOneBillboardPerStar()
+		{
+			Galaxy galaxy = StarSystem.Instance.Galaxy;
+			galaxy.StarDiameter = 1;
+			galaxy.CreateStarfield();
+
+			MapObjectAttachedBillboard[] stars = galaxy.AttachedObjects.OfType<MapObjectAttachedBillboard>().ToArray();
+			Assert.Equal( galaxy.Stars.Count, stars.Length );
+			Assert.Equal( Galaxy.StarfieldDistance, stars[ 0 ].PositionOffset.Length(), 0 );
+		}
+
+		[Fact]
+		public void ParseTimeStepReadsEachPartAndRefusesTheRest()
+		{
+			Assert.Equal( new[] { 1, 2, 3, 4, 5, 6 }, AstronomyUtils.ParseTimeStep( "1D 2M 3Y 4h 5m 6s" ) );
+			Assert.Equal( new[] { -2, 0, 0, -12, 0, 0 }, AstronomyUtils.ParseTimeStep( "- 2D 12h" ) );
+			Assert.Null( AstronomyUtils.ParseTimeStep( "5X" ) );
+			Assert.Null( AstronomyUtils.ParseTimeStep( "" ) );
+		}
+
+		[Fact]
+		public void PolarCoordinatesReadVerticalAsLatitude()
+		{
+			Ephemeris polar = new Ephemeris( 1, 1, 0 ).ToPolar();
+			Assert.Equal( 0, polar.Vertical, 12 );
+			Assert.Equal( Math.PI / 2, new Ephemeris( 0, 0, 2 ).ToPolar().Vertical, 12 );
+
+			Ephemeris back = new Ephemeris( 1, -2, 3 ).ToPolar().FromEquatorial();
+			Assert.Equal( 1, back.X, 12 );
+			Assert.Equal( -2, back.Y, 12 );
+			Assert.Equal( 3, back.Z, 12 );
+		}
+	}
+}

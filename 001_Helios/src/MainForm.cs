@@ -124,6 +124,19 @@ namespace Helios
 
 		private void SetupUI(bool refresh)
 		{
+			// A refresh refills the combo boxes from scratch, so added, modified and removed
+			// bodies show up.
+			if (refresh)
+			{
+				cmbSelectedBody.Items.Clear();
+				cmbFollow.Items.Clear();
+				cmbLookAt.Items.Clear();
+				cmbOrbit.Items.Clear();
+				cmbBody.Items.Clear();
+				cmbFrom.Items.Clear();
+				cmbLocation.Items.Clear();
+			}
+
 			//Bodies
 			foreach (StarSystem.OrbitingBodyItem item in orbitManager.Bodies)
 			{
@@ -305,7 +318,8 @@ namespace Helios
 		{
 			PauseResumeSimulation(true);
 			EditForm form = new EditForm(orbitManager, false);
-			form.ShowDialog(this);
+			if (form.ShowDialog(this) == DialogResult.OK)
+				SetupUI(true);
 			PauseResumeSimulation(false);
 		}
 
@@ -314,7 +328,8 @@ namespace Helios
 			PauseResumeSimulation(true);
 			EditForm form = new EditForm(orbitManager, true);
 			form.Text = "Modify Celestial Body Wizard";
-			form.ShowDialog(this);
+			if (form.ShowDialog(this) == DialogResult.OK)
+				SetupUI(true);
 			PauseResumeSimulation(false);
 		}
 
@@ -322,6 +337,29 @@ namespace Helios
 		{
 			if (MessageBox.Show(this, "Do you really want to permanently\nremove " + cmbSelectedBody.Text + " from the simulation?\n\nAll celestial bodies currently orbiting\nthis object will have to be assigned a\nnew central body!", "Remove Celestial Body", MessageBoxButtons.YesNo, MessageBoxIcon.Question, MessageBoxDefaultButton.Button2) == DialogResult.Yes)
 			{
+				CelestialBody body = SelectedBody;
+				StarSystem.OrbitingBodyItem removed = null;
+
+				// The body's own item goes; the bodies that orbited it are left without a
+				// central body until they are given a new one.
+				foreach (StarSystem.OrbitingBodyItem item in orbitManager.Bodies)
+				{
+					if (item.OrbitingBody == body)
+						removed = item;
+					if (item.CentralBody == body)
+						item.CentralBody = null;
+				}
+				orbitManager.Bodies.Remove(removed);
+
+				// The geocentric and topocentric cameras are not set from the combo boxes, so they
+				// let go of the body here. SetupUI resets the selected body and the other cameras.
+				if (camManager.GeoCamController.CenterBody == body)
+					camManager.GeoCamController.CenterBody = null;
+				if (camManager.TopoCamController.CenterBody == body)
+					camManager.TopoCamController.CenterBody = null;
+
+				Entities.Instance.Delete(body);
+				SetupUI(true);
 			}
 		}
 
@@ -523,6 +561,9 @@ namespace Helios
 		private void RenderLocationPointer(Camera camera)
 		{
 			CelestialBody earth = Entities.Instance.GetByName("Earth") as CelestialBody;
+			// A removed Earth leaves no place for the pointer.
+			if (earth == null)
+				return;
 			Vec3 earthPos = earth.GetInterpolatedPosition();
 
 			Vec3 pointerPos = new Vec3();
@@ -800,7 +841,7 @@ namespace Helios
 
 				//heliocentric point location calculation
 				if (cmbDisplay.SelectedIndex <= 3)
-					coords = InteractionManager.ActiveInstance.HeliocentricEphemeris(epoch, body);
+					coords = InteractionManager.ActiveInstance.AbsoluteEphemeris(epoch, body);
 				else
 				{
 					//we need to translate this to geocentric ...
@@ -846,11 +887,8 @@ namespace Helios
 						item.SubItems.Add(AstronomyUtils.FormatAngleDMS(AstronomyUtils.RadToDeg(coords.Vertical)));
 						break;
 
-					// Geocentric polar converts without ToEquatorial, unlike case 3, yet it
-					// formats the horizontal angle as hours and the column header says right
-					// ascension.
 					case 5:
-						coords = coords.ToPolar();
+						coords = coords.ToEquatorial().ToPolar();
 						item.SubItems.Add(coords.X.ToString());
 						item.SubItems.Add(AstronomyUtils.FormatAngleHMS(AstronomyUtils.RadToDeg(coords.Horizontal)));
 						item.SubItems.Add(AstronomyUtils.FormatAngleDMS(AstronomyUtils.RadToDeg(coords.Vertical)));
@@ -865,7 +903,7 @@ namespace Helios
 						break;
 
 					case 7:
-						coords = coords.ToTopocentric(location.Latitude, location.Longitude).ToPolar();
+						coords = coords.ToTopocentric(location.Latitude, location.Longitude).ToEquatorial().ToPolar();
 						item.SubItems.Add(coords.X.ToString());
 						item.SubItems.Add(AstronomyUtils.FormatAngleHMS(AstronomyUtils.RadToDeg(coords.Horizontal)));
 						item.SubItems.Add(AstronomyUtils.FormatAngleDMS(AstronomyUtils.RadToDeg(coords.Vertical)));

@@ -2,6 +2,8 @@
 using System;
 using System.Globalization;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo( "Helios.Tests" )]
+
 namespace Engine.MathEx
 {
 	public struct Vec2

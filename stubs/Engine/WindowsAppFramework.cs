@@ -161,6 +161,8 @@ namespace WindowsAppFramework
 
 		protected override bool IsInputKey( Keys keyData ) { return true; }
 
+		protected override bool IsInputChar( char charCode ) { return true; }
+
 		protected override void OnMouseDown( MouseEventArgs e )
 		{
 			Focus();
@@ -182,16 +184,20 @@ namespace WindowsAppFramework
 		{
 			g.Clear( Color.Black );
 			g.SmoothingMode = SmoothingMode.AntiAlias;
-			Camera.Position = CameraPosition;
-			Camera.Direction = CameraDirection;
-			Camera.FixedUp = CameraFixedUp;
-			Camera.Fov = CameraFov;
-			Camera.NearClipDistance = CameraNearFarClipDistance.Minimum;
-			Camera.FarClipDistance = CameraNearFarClipDistance.Maximum;
 			Camera.AspectRatio = size.Height == 0 ? 1 : (float)size.Width / size.Height;
 			Camera.DebugGeometry.Lines.Clear();
-			if( Render != null )
-				Render( Camera );
+			// Render may place the camera for this frame, so the camera is set both before and after it.
+			for( int pass = 0; pass < 2; pass++ )
+			{
+				Camera.Position = CameraPosition;
+				Camera.Direction = CameraDirection;
+				Camera.FixedUp = CameraFixedUp;
+				Camera.Fov = CameraFov;
+				Camera.NearClipDistance = CameraNearFarClipDistance.Minimum;
+				Camera.FarClipDistance = CameraNearFarClipDistance.Maximum;
+				if( pass == 0 && Render != null )
+					Render( Camera );
+			}
 
 			Func<Vec3, PointF> toPixels = v => { Vec2 s = Camera.ViewToScreen( v ); return new PointF( s.X * size.Width, s.Y * size.Height ); };
 			if( Map.Instance != null )

@@ -136,11 +136,11 @@ namespace HeliosEditor
                     "Astronomija\\Types\\Templates\\" + typeName + ".typeTemplate"));
                 string body = reader.ReadToEnd();
 
-                // Picks the first n for which Types\<template><n>.type does not exist. For
+                // Picks the first n for which UserDefined\<template><n>.type does not exist. For
                 // example, with Planet1 and Planet2 already present, template "Planet" yields the
                 // type name Planet3.
                 int n = 1;
-                while (Engine.FileSystem.VirtualFile.Exists("Astronomija\\Types\\" + typeName + n.ToString() + ".type"))
+                while (Engine.FileSystem.VirtualFile.Exists("Astronomija\\Types\\UserDefined\\" + typeName + n.ToString() + ".type"))
                     ++n;
                 typeName += n.ToString();
                 body = body.Replace("$(TYPE)", typeName);
@@ -263,14 +263,16 @@ namespace HeliosEditor
 
                     lbBodies.Items.RemoveAt(lbBodies.SelectedIndices[i]);
 
-                    // A deleted type also stops being available: its orbit nodes, including any
-                    // bodies nested under them, its UIN entry and its list entry are all dropped.
+                    // A deleted type that was available stops being so: its orbit nodes, including
+                    // any bodies nested under them, its UIN entry and its list entry are all dropped.
+                    if (!UINs.ContainsKey(name))
+                        continue;
                     string uin = GetUIN(name);
                     TreeNode[] treeNodes = tvOrbits.Nodes.Find(uin, true);
                     for (int j = treeNodes.Length - 1; j >= 0; j--)
                         tvOrbits.Nodes.Remove(treeNodes[j]);
 
-                    UINs.Remove(uin);
+                    UINs.Remove(name);
 
                     lbAvailableBodies.Items.Remove(name);
                 }
@@ -414,7 +416,7 @@ namespace HeliosEditor
                     for (int j = treeNodes.Length - 1; j >= 0; j--)
                         tvOrbits.Nodes.Remove(treeNodes[j]);
 
-                    UINs.Remove(uin);
+                    UINs.Remove(lbAvailableBodies.Items[lbAvailableBodies.SelectedIndices[i]].ToString());
 
                     lbAvailableBodies.Items.RemoveAt(lbAvailableBodies.SelectedIndices[i]);
                 }

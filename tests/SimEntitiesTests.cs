@@ -28,6 +28,7 @@ namespace Helios.Tests
 			Ephemeris sum = m.RelativeEphemeris( 100, Body( "Moon" ) ) + m.RelativeEphemeris( 100, Body( "Earth" ) ) + m.RelativeEphemeris( 100, Body( "Sun" ) );
 			Assert.Equal( sum.X, moon.X, 12 );
 			Assert.Equal( sum.Y, moon.Y, 12 );
+			Assert.Equal( 100, moon.T );
 			Assert.InRange( ( moon - m.AbsoluteEphemeris( 100, Body( "Earth" ) ) ).ToPolar().R, 0.0023, 0.0028 );
 		}
 

@@ -87,7 +87,8 @@ namespace SimEntities
 		/// <returns>Heliocentric position of the specified object.</returns>
 		public virtual Ephemeris AbsoluteEphemeris( double timeDifference, CelestialBody body )
 		{
-			Ephemeris absolute = Ephemeris.ZERO;
+			// T is the time of the query, which ToTopocentric reads as the time of day.
+			Ephemeris absolute = new Ephemeris( 0, 0, 0, timeDifference );
 			CelestialBody temp = body;
 
 			// Walks up the chain of primaries, adding each body's offset from its own primary
@@ -96,8 +97,7 @@ namespace SimEntities
 			// planet→star + the star's own term.
 			do
 			{
-				// operator + keeps the left operand's T, so the sum's T stays 0 from
-				// Ephemeris.ZERO.
+				// operator + keeps the left operand's T, so the sum keeps timeDifference.
 				absolute += RelativeEphemeris( timeDifference, temp );
 				temp = StarSystem.Instance.GetCentralBodyFor( temp );
 			}

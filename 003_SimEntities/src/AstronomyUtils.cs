@@ -13,7 +13,7 @@ namespace SimEntities
 		/// <summary>
 		/// Mean obliquity of the ecliptic at J2000.0 in radians (23.4392911°).
 		/// </summary>
-		public const double Obliquity = 23.4392911 * Math.PI / 180.0;
+		public const double Obliquity = EarthTilt * Math.PI / 180.0;
 
 		/// <summary>
 		/// Sidereal rotation period of the Earth in days, the unit of Ephemeris.T.

@@ -186,8 +186,7 @@ namespace WindowsAppFramework
 			g.SmoothingMode = SmoothingMode.AntiAlias;
 			Camera.AspectRatio = size.Height == 0 ? 1 : (float)size.Width / size.Height;
 			Camera.DebugGeometry.Lines.Clear();
-			// Render may place the camera for this frame, so the camera is set both before and after it.
-			for( int pass = 0; pass < 2; pass++ )
+			void SetCamera()
 			{
 				Camera.Position = CameraPosition;
 				Camera.Direction = CameraDirection;
@@ -195,9 +194,12 @@ namespace WindowsAppFramework
 				Camera.Fov = CameraFov;
 				Camera.NearClipDistance = CameraNearFarClipDistance.Minimum;
 				Camera.FarClipDistance = CameraNearFarClipDistance.Maximum;
-				if( pass == 0 && Render != null )
-					Render( Camera );
 			}
+			// Render may place the camera for this frame, so the camera is set both before and after it.
+			SetCamera();
+			if( Render != null )
+				Render( Camera );
+			SetCamera();
 
 			Func<Vec3, PointF> toPixels = v => { Vec2 s = Camera.ViewToScreen( v ); return new PointF( s.X * size.Width, s.Y * size.Height ); };
 			if( Map.Instance != null )

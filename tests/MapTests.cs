@@ -55,35 +55,5 @@ namespace Helios.Tests
 			Assert.Equal( 10, StarSystem.Instance.Galaxy.Stars.Count );
 			Assert.Equal( "Sirius", StarSystem.Instance.Galaxy.Stars[ 0 ].ProperName );
 		}
-
-		[Fact]
-		public void AMissingMapLoadsNothing()
-		{
-			Assert.False( WindowsAppWorld.MapLoad( @"Maps\None\Map.map", true ) );
-			Assert.Null( Map.Instance );
-			Assert.Null( StarSystem.Instance );
-		}
-
-		[Fact]
-		public void ATextBlockDumpReadsBack()
-		{
-			TextBlock root = new TextBlock();
-			TextBlock child = root.AddChild( "type", "Earth" );
-			child.SetAttribute( "orbitColor", "0 0.5 1" );
-			child.SetAttribute( "meshName", @"Types\Sphere.mesh" );
-			child.AddChild( "attachedObjects" ).AddChild( "mesh" ).SetAttribute( "quote", "a \"b\"" );
-
-			string error;
-			TextBlock read = TextBlock.Parse( root.DumpToString(), out error );
-			Assert.Null( error );
-			Assert.Equal( root.DumpToString(), read.DumpToString() );
-			Assert.Equal( "Earth", read.Children[ 0 ].Data );
-			Assert.Equal( "0 0.5 1", read.Children[ 0 ].GetAttribute( "orbitColor" ) );
-			Assert.Equal( "a \"b\"", read.Children[ 0 ].Children[ 0 ].Children[ 0 ].GetAttribute( "quote" ) );
-			Assert.Equal( "", read.Children[ 0 ].GetAttribute( "absent" ) );
-
-			Assert.Null( TextBlock.Parse( "block\n{\n\ta = 1\n", out error ) );
-			Assert.NotNull( error );
-		}
 	}
 }

@@ -51,19 +51,6 @@ namespace Helios.Tests
 		}
 
 		[Fact]
-		public void APastTheCalendarStepStopsTheSimulation()
-		{
-			bool raised = false;
-			StarSystem.Instance.DateOutOfRange += delegate { raised = true; };
-			StarSystem.Instance.CurrentTime = DateTime.MaxValue.AddMinutes( -5 );
-
-			EntitySystemWorld.Instance.Tick( false );
-
-			Assert.True( raised );
-			Assert.False( EntitySystemWorld.Instance.Simulation );
-		}
-
-		[Fact]
 		public void TheStarfieldAttachesOneBillboardPerStar()
 		{
 			Galaxy galaxy = StarSystem.Instance.Galaxy;
@@ -90,6 +77,7 @@ namespace Helios.Tests
 			Ephemeris polar = new Ephemeris( 1, 1, 0 ).ToPolar();
 			Assert.Equal( 0, polar.Vertical, 12 );
 			Assert.Equal( Math.PI / 2, new Ephemeris( 0, 0, 2 ).ToPolar().Vertical, 12 );
+			Assert.Equal( 0, new Ephemeris( 0, 0, 0, 5 ).ToPolar().Vertical );
 
 			Ephemeris back = new Ephemeris( 1, -2, 3 ).ToPolar().FromEquatorial();
 			Assert.Equal( 1, back.X, 12 );

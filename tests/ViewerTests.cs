@@ -213,6 +213,12 @@ namespace Helios.Tests
 			string[] texts = RenderUI().Texts.Select( t => t.Value ).ToArray();
 			Assert.Contains( texts, t => t.EndsWith( " Sun" ) && "^v<".Contains( t[ 0 ] ) );
 
+			// A body above the view is labelled at its top edge.
+			float d = earth.Position.Length();
+			free.GetType().GetField( "cameraPosition" ).SetValue( free, new Vec3( -d, 0, -2 * d ) );
+			free.GetType().GetField( "cameraDirection" ).SetValue( free, new Vec3( 1, 0, 0 ) );
+			Assert.Contains( RenderUI().Texts, t => t.Value == "^ Sun" && t.Position.Y > 0 );
+
 			Control<ToolStripMenuItem>( "wrapNamesToolStripMenuItem" ).Checked = false;
 			Assert.DoesNotContain( RenderUI().Texts, t => t.Value.Contains( "Sun" ) );
 
@@ -383,6 +389,23 @@ namespace Helios.Tests
 			CelestialBody moon = (CelestialBody)Entities.Instance.GetByName( "Moon" );
 			Assert.Equal( "Mars", StarSystem.Instance.GetCentralBodyFor( moon ).Name );
 			Assert.Contains( "Moon", Control<ComboBox>( "cmbBody" ).Items.Cast<string>() );
+
+			using( Modal modal = new Modal( Choose( "Mars", "Moon", "Sun" ), Modal.Answer( DialogResult.OK ) ) )
+			{
+				Click( Form, "modifyCelestialBodyToolStripMenuItem_Click" );
+				Assert.Equal( "Invalid central body", modal.Title( 1 ) );
+			}
+			Assert.Equal( "Sun", StarSystem.Instance.GetCentralBodyFor( Entities.Instance.GetByName( "Mars" ) as CelestialBody ).Name );
+
+			// Removing the Moon, then the Sun that is selected next, leaves no body to calculate for.
+			Control<ComboBox>( "cmbSelectedBody" ).SelectedItem = "Moon";
+			for( int i = 0; i < 2; i++ )
+				using( new Modal( Modal.Answer( DialogResult.Yes ) ) )
+					Click( Form, "removeCelestialBodyToolStripMenuItem_Click" );
+			Assert.Null( Entities.Instance.GetByName( "Sun" ) );
+			Assert.Empty( Control<ComboBox>( "cmbBody" ).Items );
+			Click( Form, "btnCalculate_Click" );
+			RenderUI();
 		}
 
 		[Fact]

@@ -151,12 +151,18 @@ namespace Helios
 			}
 
 			//combo boxes
-			cmbSelectedBody.SelectedIndex = 0;
-			cmbFollow.SelectedIndex = 0;
-			cmbLookAt.SelectedIndex = 0;
-			cmbOrbit.SelectedIndex = 0;
+			// Removing bodies can empty the lists, so the first entry is selected only where
+			// there is one.
+			if (cmbSelectedBody.Items.Count > 0)
+			{
+				cmbSelectedBody.SelectedIndex = 0;
+				cmbFollow.SelectedIndex = 0;
+				cmbLookAt.SelectedIndex = 0;
+				cmbOrbit.SelectedIndex = 0;
+			}
 
-			cmbBody.SelectedIndex = 0;
+			if (cmbBody.Items.Count > 0)
+				cmbBody.SelectedIndex = 0;
 			// The default display is index 1, ecliptic polar, which matches the designer's initial
 			// column headers.
 			cmbDisplay.SelectedIndex = 1;
@@ -423,6 +429,7 @@ namespace Helios
 					if (posOnScreen.Y <= renderer.DefaultFont.Height)
 					{
 						name = "^ " + name;
+						posOnScreen.Y = renderer.DefaultFont.Height;
 						vertical = true;
 					}
 					else if (posOnScreen.Y + renderer.DefaultFont.Height >= 1f)
@@ -784,6 +791,9 @@ namespace Helios
 		/// </summary>
 		private void btnCalculate_Click(object sender, EventArgs e)
 		{
+			// With no body to choose there is nothing to calculate.
+			if (cmbBody.SelectedItem == null)
+				return;
 			//get number of steps
 			int numSteps = (int)edNumSteps.Value;
 			//get start date and time

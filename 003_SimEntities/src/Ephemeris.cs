@@ -96,9 +96,9 @@ namespace SimEntities
 
 		public Ephemeris ToPolar()
 		{
-			// Returns early only for an exact match with ZERO, T included, since a zero radius
-			// would make Z / radius undefined.
-			if( this == ZERO )
+			// A zero radius would make Z / radius undefined, so a vector at the origin returns
+			// unchanged, whatever its T.
+			if( X == 0 && Y == 0 && Z == 0 )
 				return this;
 
 			Ephemeris polarCoords = new Ephemeris();

@@ -92,9 +92,8 @@ namespace SimEntities
 			CelestialBody temp = body;
 
 			// Walks up the chain of primaries, adding each body's offset from its own primary
-			// until GetCentralBodyFor returns null. The body itself always contributes, and a
-			// chain that never reaches null loops forever. For a moon the sum is moon→planet +
-			// planet→star + the star's own term.
+			// until GetCentralBodyFor returns null. The body itself always contributes. For a
+			// moon the sum is moon→planet + planet→star + the star's own term.
 			do
 			{
 				// operator + keeps the left operand's T, so the sum keeps timeDifference.

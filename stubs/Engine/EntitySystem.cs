@@ -45,7 +45,6 @@ namespace Engine.EntitySystem
 	{
 		string name = "";
 		uint uin;
-		EntityType type;
 		Entity parent;
 		LinkedList<Entity> children = new LinkedList<Entity>();
 		List<Entity> related = new List<Entity>();
@@ -53,8 +52,6 @@ namespace Engine.EntitySystem
 
 		public string Name { get { return name; } set { name = value; } }
 		public uint UIN { get { return uin; } internal set { uin = value; } }
-		public EntityType Type { get { return type; } }
-		public Entity Parent { get { return parent; } }
 		public LinkedList<Entity> Children { get { return children; } }
 
 		protected virtual void OnPostCreate( bool loaded ) { }
@@ -83,10 +80,9 @@ namespace Engine.EntitySystem
 			entity.related.Remove( this );
 		}
 
-		/// <summary>Sets the base Type and each class's own `_type` field to the type.</summary>
+		/// <summary>Sets each class's own `_type` field to the type.</summary>
 		internal void SetType( EntityType entityType, Entity parentEntity )
 		{
-			type = entityType;
 			for( Type t = GetType(); t != null; t = t.BaseType )
 			{
 				FieldInfo f = t.GetField( "_type", BindingFlags.Instance | BindingFlags.NonPublic | BindingFlags.Public | BindingFlags.DeclaredOnly );

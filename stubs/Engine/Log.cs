@@ -15,7 +15,6 @@ namespace Engine
 		}
 
 		public static void Info( string text ) { Write( "Info", text ); }
-		public static void Warning( string text ) { Write( "Warning", text ); }
 		public static void Error( string text ) { Write( "Error", text ); }
 
 		/// <summary>Writes the error and stops the caller with an exception.</summary>

@@ -9,7 +9,6 @@ namespace Engine.MathEx
 	public struct Vec2
 	{
 		public float X, Y;
-		public static readonly Vec2 Zero = new Vec2( 0, 0 );
 		public Vec2( float x, float y ) { X = x; Y = y; }
 		public static Vec2 operator +( Vec2 a, Vec2 b ) { return new Vec2( a.X + b.X, a.Y + b.Y ); }
 		public static Vec2 operator -( Vec2 a, Vec2 b ) { return new Vec2( a.X - b.X, a.Y - b.Y ); }
@@ -34,7 +33,6 @@ namespace Engine.MathEx
 		public override int GetHashCode() { return X.GetHashCode() ^ Y.GetHashCode() ^ Z.GetHashCode(); }
 		public float Length() { return (float)Math.Sqrt( X * X + Y * Y + Z * Z ); }
 		public Vec3 GetNormalize() { float l = Length(); return l == 0 ? this : this / l; }
-		public void Normalize() { this = GetNormalize(); }
 		public static float Dot( Vec3 a, Vec3 b ) { return a.X * b.X + a.Y * b.Y + a.Z * b.Z; }
 		public static Vec3 Cross( Vec3 a, Vec3 b ) { return new Vec3( a.Y * b.Z - a.Z * b.Y, a.Z * b.X - a.X * b.Z, a.X * b.Y - a.Y * b.X ); }
 		public static Vec3 Parse( string s )
@@ -90,7 +88,6 @@ namespace Engine.MathEx
 			Vec3 t = Vec3.Cross( u, v ) * 2;
 			return v + t * q.W + Vec3.Cross( u, t );
 		}
-		public Quat GetInverse() { return new Quat( -X, -Y, -Z, W ); }
 		public void ToAngles( out Angles angles )
 		{
 			const double r = 180 / Math.PI;

@@ -86,9 +86,7 @@ namespace Engine.Renderer
 
 	public class MeshObject
 	{
-		string materialName = "";
-		public string MaterialName { get { return materialName; } }
-		public void SetMaterialNameForAllSubObjects( string name ) { materialName = name; }
+		public void SetMaterialNameForAllSubObjects( string name ) { }
 	}
 
 	public class Texture

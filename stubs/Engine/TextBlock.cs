@@ -20,7 +20,6 @@ namespace Engine.Utils
 		public string Data { get { return data; } set { data = value; } }
 		public TextBlock Parent { get { return parent; } }
 		public List<TextBlock> Children { get { return children; } }
-		public List<KeyValuePair<string, string>> Attributes { get { return attributes; } }
 
 		public TextBlock AddChild( string name ) { return AddChild( name, "" ); }
 

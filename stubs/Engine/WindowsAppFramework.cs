@@ -127,7 +127,6 @@ namespace WindowsAppFramework
 
 		public Vec3 CameraPosition;
 		public Vec3 CameraDirection = new Vec3( 1, 0, 0 );
-		public Vec3 CameraFixedUp = new Vec3( 0, 0, 1 );
 		public float CameraFov = 60;
 		public Range CameraNearFarClipDistance = new Range( 0.01f, 1000000 );
 
@@ -190,7 +189,6 @@ namespace WindowsAppFramework
 			{
 				Camera.Position = CameraPosition;
 				Camera.Direction = CameraDirection;
-				Camera.FixedUp = CameraFixedUp;
 				Camera.Fov = CameraFov;
 				Camera.NearClipDistance = CameraNearFarClipDistance.Minimum;
 				Camera.FarClipDistance = CameraNearFarClipDistance.Maximum;

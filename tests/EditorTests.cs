@@ -45,7 +45,9 @@ namespace Helios.Tests
 
 		T Control<T>( string name ) { return Get<T>( form, name ); }
 
-		string[] Items( string listBox ) { return Control<ListBox>( listBox ).Items.Cast<object>().Select( i => i.ToString() ).ToArray(); }
+		string[] Items( string listBox ) { return Items( Control<ListBox>( listBox ).Items ); }
+
+		static string[] Items( System.Collections.IList items ) { return items.Cast<object>().Select( i => i.ToString() ).ToArray(); }
 
 		string[][] Rows( string listView )
 		{
@@ -133,6 +135,15 @@ namespace Helios.Tests
 			}
 			Assert.False( File.Exists( file ) );
 			Assert.DoesNotContain( "Planet1", Items( "lbBodies" ) );
+
+			// The Delete key does what the Delete button does.
+			Select( "lbBodies", "Mars" );
+			Call( form, "lbBodies_KeyDown", null, new KeyEventArgs( Keys.Delete ) );
+			Assert.Contains( "Mars", Items( "lbBodies" ) );
+			Select( "lbBodies", "Planet2" );
+			using( new Modal( Modal.Answer( DialogResult.Yes ) ) )
+				Call( form, "lbBodies_KeyDown", null, new KeyEventArgs( Keys.Delete ) );
+			Assert.False( File.Exists( file.Replace( "Planet1", "Planet2" ) ) );
 		}
 
 		[Fact]
@@ -161,16 +172,25 @@ namespace Helios.Tests
 			Assert.Contains( "Planet1", Items( "lbAvailableBodies" ) );
 			Assert.Equal( "15", Call( form, "GetUIN", "Planet1" ) );
 
-			using( Modal modal = new Modal( Fill( "cmbCentral", "Planet1", "cmbOrbiting", "Planet1" ), Modal.Answer( DialogResult.OK ) ) )
+			// Only a body with a node is offered as central body, and only one without as orbiting.
+			string[] central = null, orbiting = null;
+			using( new Modal( f =>
 			{
+				central = Items( ( (HeliosEditor.OrbitForm)f ).cmbCentral.Items );
+				orbiting = Items( ( (HeliosEditor.OrbitForm)f ).cmbOrbiting.Items );
+				f.DialogResult = DialogResult.Cancel;
+			} ) )
 				Click( form, "tbAddOrbit_Click" );
-				Assert.Equal( "Invalid orbit", modal.Title( 1 ) );
-			}
-			using( new Modal( Fill( "cmbCentral", "Earth", "cmbOrbiting", "Planet1" ) ) )
+			Assert.Equal( new[] { "(none)", "Sun", "Earth", "Moon", "Mars", "Jupiter" }, central );
+			Assert.Equal( new[] { "Planet1" }, orbiting );
+
+			using( new Modal( Fill( "cmbCentral", "Sun", "cmbOrbiting", "Planet1" ) ) )
 				Click( form, "tbAddOrbit_Click" );
 			TreeView orbits = Control<TreeView>( "tvOrbits" );
 			TreeNode planet = orbits.Nodes.Find( "15", true ).Single();
-			Assert.Equal( "Earth", planet.Parent.Text );
+			Assert.Equal( "Sun", planet.Parent.Text );
+			Click( form, "tbSaveOrbits_Click" );
+			Assert.Contains( "centralBody = 10\n\torbitingBody = 15", File.ReadAllText( VirtualFileSystem.GetRealPathByVirtual( @"Maps\SolarSystem\Map.map" ) ) );
 
 			orbits.SelectedNode = planet;
 			Click( form, "tbDeleteOrbit_Click" );
@@ -190,7 +210,7 @@ namespace Helios.Tests
 		{
 			ListView stars = Page( "lvGalaxy" );
 			stars.SelectedItems.Clear();
-			using( new Modal( Fill( "edName", "Alpha Centauri", "edBayerName", "Rigil Kentaurus", "edDistance", "4.37", "edRightAscension", "3.838", "edDeclination", "-1.061", "edAbsMagnitude", "4.38" ) ) )
+			using( new Modal( Fill( "edName", "Alpha Centauri", "edBayerName", "Rigil Kentaurus", "edDistance", "4.37", "edRightAscension", "219.9", "edDeclination", "-60.83", "edAbsMagnitude", "4.38" ) ) )
 				Click( form, "tbAddStar_Click" );
 			Assert.Equal( "Rigil Kentaurus", Rows( "lvGalaxy" ).Last()[ 1 ] );
 
@@ -213,7 +233,7 @@ namespace Helios.Tests
 				WindowsAppWorld.MapLoad( @"Maps\SolarSystem\Map.map", false );
 				Assert.Equal( 10, StarSystem.Instance.Galaxy.Stars.Count );
 				Assert.Equal( "Rigil Kentaurus", StarSystem.Instance.Galaxy.Stars.Last().ProperName );
-				Assert.Equal( -1.061, StarSystem.Instance.Galaxy.Stars.Last().Declination );
+				Assert.Equal( -60.83, StarSystem.Instance.Galaxy.Stars.Last().Declination );
 				Assert.Equal( "Earth", StarSystem.Instance.GetCentralBodyFor( (CelestialBody)Entities.Instance.GetByName( "Moon" ) ).Name );
 			}
 			finally

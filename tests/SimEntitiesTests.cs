@@ -60,6 +60,8 @@ namespace Helios.Tests
 			MapObjectAttachedBillboard[] stars = galaxy.AttachedObjects.OfType<MapObjectAttachedBillboard>().ToArray();
 			Assert.Equal( galaxy.Stars.Count, stars.Length );
 			Assert.Equal( Galaxy.StarfieldDistance, stars[ 0 ].PositionOffset.Length(), 0 );
+			// The map gives the declination in degrees.
+			Assert.Equal( AstronomyUtils.DegToRad( galaxy.Stars[ 0 ].Declination ), new Ephemeris( stars[ 0 ].PositionOffset ).ToPolar().Vertical, 4 );
 		}
 
 		[Fact]

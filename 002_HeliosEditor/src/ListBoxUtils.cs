@@ -23,11 +23,5 @@ namespace HeliosEditor
         {
             return listBox.SelectedIndices.Count > 0;
         }
-
-        public void DeleteSelected()
-        {
-            for (int i = listBox.SelectedIndices.Count - 1; i >= 0; i--)
-                listBox.Items.RemoveAt(listBox.SelectedIndices[i]);
-        }
     }
 }

@@ -313,9 +313,6 @@ namespace HeliosEditor
 
         private void lbBodies_KeyDown(object sender, KeyEventArgs e)
         {
-            if (e.KeyCode == Keys.Delete)
-                lbuBodies.DeleteSelected();
-
             switch (e.KeyCode)
             {
                 case Keys.Return:
@@ -432,13 +429,14 @@ namespace HeliosEditor
         {
             OrbitForm orbitForm = new OrbitForm();
 
-            // Any available body may be a central body, but only bodies that have no node yet may
-            // be orbiting. This keeps each body in the tree at most once.
+            // A body that has a node may be a central body, and one that has no node yet may be
+            // orbiting. This keeps each body in the tree at most once.
             for (int i = 0; i < lbAvailableBodies.Items.Count; i++)
             {
-                orbitForm.cmbCentral.Items.Add(lbAvailableBodies.Items[i]);
                 if (tvOrbits.Nodes.Find(GetUIN(lbAvailableBodies.Items[i].ToString()), true).Length == 0)
                     orbitForm.cmbOrbiting.Items.Add(lbAvailableBodies.Items[i]);
+                else
+                    orbitForm.cmbCentral.Items.Add(lbAvailableBodies.Items[i]);
             }
 
             if (orbitForm.cmbOrbiting.Items.Count == 0)
@@ -467,8 +465,7 @@ namespace HeliosEditor
                 long uin;
                 TreeNode node;
 
-                // Choosing the first entry as central body adds the orbiting body as a top-level
-                // node instead of under that first body.
+                // The first entry, "(none)", adds the orbiting body as a top-level node.
                 if (orbitForm.cmbCentral.SelectedIndex == 0)
                 {
                     uin = UINs[orbitForm.cmbOrbiting.Text];

@@ -49,6 +49,8 @@ namespace HeliosEditor
             // 
             this.cmbCentral.DropDownStyle = System.Windows.Forms.ComboBoxStyle.DropDownList;
             this.cmbCentral.FormattingEnabled = true;
+            this.cmbCentral.Items.AddRange(new object[] {
+            "(none)"});
             this.cmbCentral.Location = new System.Drawing.Point(96, 12);
             this.cmbCentral.Name = "cmbCentral";
             this.cmbCentral.Size = new System.Drawing.Size(176, 21);

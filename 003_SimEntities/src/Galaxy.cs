@@ -122,8 +122,8 @@ namespace SimEntities
 
 			Ephemeris e = new Ephemeris(
 				StarfieldDistance,
-				star.RightAscension,
-				star.Declination);
+				AstronomyUtils.DegToRad(star.RightAscension),
+				AstronomyUtils.DegToRad(star.Declination));
 
 			Vec3 pos = e.FromEquatorial().ToVec3();
 

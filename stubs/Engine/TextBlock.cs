@@ -81,7 +81,7 @@ namespace Engine.Utils
 				b.Append( indent ).Append( a.Key ).Append( " = " ).Append( Quote( a.Value ) ).Append( "\n" );
 			foreach( TextBlock c in children )
 			{
-				b.Append( indent ).Append( c.name );
+				b.Append( indent ).Append( c.name == "" ? Quote( c.name ) : c.name );
 				if( c.data != "" )
 					b.Append( " " ).Append( Quote( c.data ) );
 				b.Append( "\n" ).Append( indent ).Append( "{\n" );
@@ -156,8 +156,9 @@ namespace Engine.Utils
 					SkipSpace( true );
 					if( !More || Cur == '}' )
 						return true;
+					bool quoted = Cur == '"';
 					string word = ReadValue( " \t\r\n{}=" );
-					if( word == "" )
+					if( word == "" && !quoted )
 						return false;
 					SkipSpace( false );
 					if( More && Cur == '=' )

@@ -49,10 +49,7 @@ namespace Helios.Tests
 
 		static string[] Items( System.Collections.IList items ) { return items.Cast<object>().Select( i => i.ToString() ).ToArray(); }
 
-		string[][] Rows( string listView )
-		{
-			return Control<ListView>( listView ).Items.Cast<ListViewItem>().Select( i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select( s => s.Text ).ToArray() ).ToArray();
-		}
+		string[][] Rows( string listView ) { return Forms.Rows( Control<ListView>( listView ) ); }
 
 		static Action<Form> Fill( params string[] controlsAndTexts )
 		{

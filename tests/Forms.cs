@@ -31,6 +31,12 @@ namespace Helios.Tests
 		{
 			Call( form, handler, null, EventArgs.Empty );
 		}
+
+		/// <summary>Each row's texts, its first column first.</summary>
+		public static string[][] Rows( ListView list )
+		{
+			return list.Items.Cast<ListViewItem>().Select( i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select( s => s.Text ).ToArray() ).ToArray();
+		}
 	}
 
 	/// <summary>Answers the modal boxes that the code under test opens, in order: each step fills the box

@@ -172,8 +172,8 @@ namespace Helios.Tests
 			RenderTargetUserControl target = Control<RenderTargetUserControl>( "renderTarget" );
 			Render();
 			Vec3 first = target.CameraPosition;
-			object free = Prop( Cameras, "CurrentController" );
-			free.GetType().GetField( "cameraPosition" ).SetValue( free, first + new Vec3( 500, 0, 0 ) );
+			CameraController free = (CameraController)Prop( Cameras, "CurrentController" );
+			free.cameraPosition = first + new Vec3( 500, 0, 0 );
 			Render();
 			Assert.NotEqual( first, target.CameraPosition );
 
@@ -206,17 +206,17 @@ namespace Helios.Tests
 		public void NamesAreWrappedAtTheEdgesOrLeftOut()
 		{
 			CelestialBody earth = (CelestialBody)Entities.Instance.GetByName( "Earth" );
-			object free = Prop( Cameras, "CurrentController" );
-			free.GetType().GetField( "cameraPosition" ).SetValue( free, earth.Position * 1.01f );
-			free.GetType().GetField( "cameraDirection" ).SetValue( free, earth.Position.GetNormalize() );
+			CameraController free = (CameraController)Prop( Cameras, "CurrentController" );
+			free.cameraPosition = earth.Position * 1.01f;
+			free.cameraDirection = earth.Position.GetNormalize();
 
 			string[] texts = RenderUI().Texts.Select( t => t.Value ).ToArray();
 			Assert.Contains( texts, t => t.EndsWith( " Sun" ) && "^v<".Contains( t[ 0 ] ) );
 
 			// A body above the view is labelled at its top edge.
 			float d = earth.Position.Length();
-			free.GetType().GetField( "cameraPosition" ).SetValue( free, new Vec3( -d, 0, -2 * d ) );
-			free.GetType().GetField( "cameraDirection" ).SetValue( free, new Vec3( 1, 0, 0 ) );
+			free.cameraPosition = new Vec3( -d, 0, -2 * d );
+			free.cameraDirection = new Vec3( 1, 0, 0 );
 			Assert.Contains( RenderUI().Texts, t => t.Value == "^ Sun" && t.Position.Y > 0 );
 
 			Control<ToolStripMenuItem>( "wrapNamesToolStripMenuItem" ).Checked = false;
@@ -244,8 +244,7 @@ namespace Helios.Tests
 			Control<NumericUpDown>( "edNumSteps" ).Value = 3;
 			Control<TextBox>( "edStep" ).Text = step;
 			Click( Form, "btnCalculate_Click" );
-			ListView list = Control<ListView>( "lvEphemerides" );
-			return list.Items.Cast<ListViewItem>().Select( i => i.SubItems.Cast<ListViewItem.ListViewSubItem>().Select( s => s.Text ).ToArray() ).ToArray();
+			return Rows( Control<ListView>( "lvEphemerides" ) );
 		}
 
 		[Fact]

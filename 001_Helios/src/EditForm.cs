@@ -73,15 +73,15 @@ namespace Helios
                 return;
             }
 
+            CelestialBody central = FindItem(cmbCentralBody.Text).OrbitingBody;
+
             // Nor can it orbit a body whose chain of central bodies leads back to it.
-            for (CelestialBody c = FindItem(cmbCentralBody.Text).CentralBody; c != null; c = FindItem(c.Name).CentralBody)
+            for (CelestialBody c = starSystem.GetCentralBodyFor(central); c != null; c = starSystem.GetCentralBodyFor(c))
                 if (c.Name == cmbBody.Text)
                 {
                     MessageBox.Show("A celestial body can not orbit a body that orbits it.", "Invalid central body", MessageBoxButtons.OK, MessageBoxIcon.Warning);
                     return;
                 }
-
-            CelestialBody central = FindItem(cmbCentralBody.Text).OrbitingBody;
             StarSystem.OrbitingBodyItem item;
 
             if (modify)

@@ -40,10 +40,7 @@ namespace Helios
                 // The place turns with the body's mesh, as MainForm's location pointer does.
                 Angles eulerAngles;
                 CenterBody.BodyMesh.RotationOffset.ToAngles(out eulerAngles);
-                double longitude = AstronomyUtils.DegToRad(-eulerAngles.Yaw + Location.Longitude);
-                double latitude = AstronomyUtils.DegToRad(-CenterBody.Type.AxialTilt + Location.Latitude);
-
-                Vec3 up = new Vec3((float)(Math.Cos(longitude) * Math.Cos(latitude)), (float)(Math.Sin(longitude) * Math.Cos(latitude)), (float)Math.Sin(latitude));
+                Vec3 up = Direction((float)(-eulerAngles.Yaw + Location.Longitude), (float)(-CenterBody.Type.AxialTilt + Location.Latitude));
                 Vec3 east = Vec3.Cross(new Vec3(0, 0, 1), up).GetNormalize();
                 Vec3 north = Vec3.Cross(up, east);
 

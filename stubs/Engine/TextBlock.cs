@@ -81,7 +81,7 @@ namespace Engine.Utils
 				b.Append( indent ).Append( a.Key ).Append( " = " ).Append( Quote( a.Value ) ).Append( "\n" );
 			foreach( TextBlock c in children )
 			{
-				b.Append( indent ).Append( c.name == "" ? Quote( c.name ) : c.name );
+				b.Append( indent ).Append( Quote( c.name ) );
 				if( c.data != "" )
 					b.Append( " " ).Append( Quote( c.data ) );
 				b.Append( "\n" ).Append( indent ).Append( "{\n" );

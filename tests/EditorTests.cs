@@ -193,6 +193,15 @@ namespace Helios.Tests
 			Click( form, "tbDeleteOrbit_Click" );
 			Assert.Empty( orbits.Nodes.Find( "15", true ) );
 
+			// With no central body it is a second top-level node, which survives a save and a restart.
+			using( new Modal( Fill( "cmbCentral", "(none)", "cmbOrbiting", "Planet1" ) ) )
+				Click( form, "tbAddOrbit_Click" );
+			Click( form, "tbSaveOrbits_Click" );
+			form.Close();
+			form = new HeliosEditor.MainForm();
+			form.Show();
+			Assert.Equal( new[] { "Sun", "Planet1" }, Control<TreeView>( "tvOrbits" ).Nodes.Cast<TreeNode>().Select( n => n.Text ) );
+
 			Select( "lbAvailableBodies", "Planet1" );
 			using( new Modal( Modal.Answer( DialogResult.Yes ) ) )
 				Click( form, "tbMakeBodyUnavailable_Click" );

@@ -915,11 +915,14 @@ namespace HeliosEditor
             map = map.Replace("$(BODIES)", bodies.DumpToString());
 
             TextBlock orbits = new TextBlock();
-            // The first entry names only an orbiting body and no central body; AddOrbits then
-            // writes one item for each parent–child pair below that node.
-            TextBlock orbit = orbits.AddChild("item");
-            orbit.SetAttribute("orbitingBody", tvOrbits.TopNode.Tag.ToString());
-            AddOrbits(orbits, tvOrbits.TopNode);
+            // Each top-level node is an entry that names only an orbiting body and no central body;
+            // AddOrbits then writes one item for each parent–child pair below that node.
+            foreach (TreeNode top in tvOrbits.Nodes)
+            {
+                TextBlock orbit = orbits.AddChild("item");
+                orbit.SetAttribute("orbitingBody", top.Tag.ToString());
+                AddOrbits(orbits, top);
+            }
             map = map.Replace("$(ORBITS)", orbits.DumpToString());
 
             TextBlock stars = new TextBlock();

@@ -224,6 +224,18 @@ namespace Helios.Tests
 
 			Control<ToolStripMenuItem>( "showNamesToolStripMenuItem" ).Checked = false;
 			Call( Form, "showNamesToolStripMenuItem_CheckedChanged", null, EventArgs.Empty );
+
+			// The overlay ends at the right edge each name stacked in a right corner, and the name of
+			// a body crossing that edge.
+			Vec3 sun = ( (CelestialBody)Entities.Instance.GetByName( "Sun" ) ).Position;
+			float far = 20 * ( ( (CelestialBody)Entities.Instance.GetByName( "Jupiter" ) ).Position - sun ).Length();
+			foreach( Vec3 offset in new[] { new Vec3( -far, far, -far ), new Vec3( -far, far, far ), new Vec3( -100, 100 * (float)Math.Tan( Math.PI / 6 ), 0 ) } )
+			{
+				GuiRenderer renderer = new GuiRenderer();
+				Call( Get<object>( Form, "UIDisplay" ), "RenderOverlay", renderer, new Camera { Position = sun + offset } );
+				Assert.Contains( renderer.Texts, t => t.Value == "Sun" );
+				Assert.All( renderer.Texts.Where( t => offset.Z != 0 || t.Value == "Sun" ), t => Assert.Equal( 1, t.Position.X + renderer.DefaultFont.GetTextLength( t.Value ), 4 ) );
+			}
 		}
 
 		[Fact]

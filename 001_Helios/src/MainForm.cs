@@ -259,8 +259,9 @@ namespace Helios
 					{
 						fs = new FileStream(exportEphemeridesDialog.FileName, FileMode.Create);
 					}
-					catch (Exception)
+					catch (Exception ex)
 					{
+						MessageBox.Show("Can not export ephemerides.\nError: " + ex.Message, "Error", MessageBoxButtons.OK, MessageBoxIcon.Warning);
 						PauseResumeSimulation(false);
 						return;
 					}

@@ -62,8 +62,8 @@ namespace Helios
         /// <summary>
         /// Per-frame state passed by ref, so the stack rectangles grow across bodies within one
         /// RenderOverlay call. The top stacks start at Y 0 and grow downward; the bottom stacks
-        /// start at Y 1 and grow upward by lowering Y. The right stacks start at X 1 with zero
-        /// width, so Right minus the name width right-aligns each name.
+        /// start at Y 1 and grow upward by lowering Y. The right stacks keep X at 1 as their width
+        /// grows, so X minus the name width right-aligns each name.
         /// </summary>
         private struct RenderOverlayData
         {
@@ -96,9 +96,9 @@ namespace Helios
 
         /// <summary>
         /// Projects the body's bounding box to screen space, where 0..1 spans the render target on
-        /// each axis. X and Y come from the projected minimum corner, and the size is the absolute
-        /// difference, so a projection that flips the axes still gives a non-negative width and
-        /// height.
+        /// each axis. X and Y are the smaller of the two projected corners' coordinates, and the
+        /// size is the absolute difference, so a projection that flips the axes still gives the
+        /// top-left corner and a non-negative width and height.
         /// </summary>
         private RectangleF GetBodyRect(CelestialBody body)
         {
@@ -106,8 +106,8 @@ namespace Helios
             Bounds bounds = body.GetBox().ToBounds();
             Vec2 maxP = fCamera.ProjectToScreenCoordinates(bounds.Maximum);
             Vec2 minP = fCamera.ProjectToScreenCoordinates(bounds.Minimum);
-            rect.X = minP.X;
-            rect.Y = minP.Y;
+            rect.X = Math.Min(minP.X, maxP.X);
+            rect.Y = Math.Min(minP.Y, maxP.Y);
             rect.Width = Math.Abs(maxP.X - minP.X);
             rect.Height = Math.Abs(maxP.Y - minP.Y);
             return rect;
@@ -136,7 +136,8 @@ namespace Helios
         /// <summary>
         /// Classifies where a body lies relative to the screen. Corner directions are chosen
         /// against the current height of each corner stack, so as a stack grows, more bodies along
-        /// that edge fall into the corner instead of Left or Right.
+        /// that edge fall into the corner instead of Left or Right. A body crossing the right or
+        /// bottom edge counts as beyond it, as one crossing the left or top edge does.
         /// </summary>
         private Direction GetDirection(ref RenderOverlayData data)
         {
@@ -155,7 +156,7 @@ namespace Helios
                 else
                     return Direction.Left;
             }
-            else if (data.bodyRect.X >= 1f)
+            else if (data.bodyRect.Right >= 1f)
             {
                 if (data.bodyRect.Y <= data.stackTR.Bottom)
                     return Direction.TopRight;
@@ -168,7 +169,7 @@ namespace Helios
             {
                 if (data.bodyRect.Y <= 0f)
                     return Direction.Top;
-                else if (data.bodyRect.Y >= 1f)
+                else if (data.bodyRect.Bottom >= 1f)
                     return Direction.Bottom;
                 else
                     return Direction.Center;
@@ -222,7 +223,7 @@ namespace Helios
                     break;
                 case Direction.TopRight:
                     // stackTR.X stays 1, so this right-aligns the name to the screen edge.
-                    renderPos.X = data.stackTR.Right - maxName.X;
+                    renderPos.X = data.stackTR.X - maxName.X;
                     renderPos.Y = data.stackTR.Bottom;
                     data.stackTR.Height += maxName.Y;
                     data.stackTR.Width = Math.Max(data.stackTR.Width, maxName.X);
@@ -236,7 +237,7 @@ namespace Helios
                     data.stackBL.Width = Math.Max(data.stackBL.Width, maxName.X);
                     break;
                 case Direction.BottomRight:
-                    renderPos.X = data.stackBR.Right - maxName.X;
+                    renderPos.X = data.stackBR.X - maxName.X;
                     renderPos.Y = data.stackBR.Y - maxName.Y;
                     data.stackBR.Y -= maxName.Y;
                     data.stackBR.Width = Math.Max(data.stackBR.Width, maxName.X);

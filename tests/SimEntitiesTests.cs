@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.Linq;
 using Engine.EntitySystem;
 using Engine.MapSystem;
@@ -12,12 +13,36 @@ namespace Helios.Tests
 		static readonly DateTime J2000 = new DateTime( 2000, 1, 1, 12, 0, 0 );
 
 		[Fact]
-		public void EarthAtJ2000FromTheApproximateElements()
+		public void EarthFromTheApproximateElements()
 		{
 			Ephemeris earth = InteractionManager.ActiveInstance.AbsoluteEphemeris( 0, Body( "Earth" ) );
 			Assert.Equal( -0.177, earth.X, 2 );
 			Assert.Equal( 0.967, earth.Y, 2 );
 			Assert.Equal( 0, earth.Z, 3 );
+
+			// A rate of many turns a century, set through its property, still holds half a century on.
+			Ephemeris later = InteractionManager.ActiveInstance.RelativeEphemeris( 18262.5, Body( "Earth" ) );
+			Body( "Earth" ).Type.MeanLongitudePC = Body( "Earth" ).Type.MeanLongitudePC;
+			Assert.Equal( later.X, InteractionManager.ActiveInstance.RelativeEphemeris( 18262.5, Body( "Earth" ) ).X, 9 );
+		}
+
+		[Fact]
+		public void AKeplerianOrbitLiesInThePlaneOfItsNodeAndInclination()
+		{
+			CelestialBodyType mars = Body( "Mars" ).Type;
+			mars.Eccentricity = 0;
+			mars.Inclination = 30;
+			mars.AscendingNodeLongitude = 90;
+			mars.PeriapsisLongitude = 90;
+			mars.OrbitingPeriod = 100;
+			KeplerianInteractionManager kepler = new KeplerianInteractionManager();
+
+			// At the periapsis, here the ascending node, then a quarter turn on, 30 degrees above the ecliptic.
+			Engine.MathEx.Vec3 node = kepler.RelativePosition( 0, Body( "Mars" ) ).GetNormalize();
+			Engine.MathEx.Vec3 quarter = kepler.RelativePosition( 25, Body( "Mars" ) ).GetNormalize();
+			Assert.Equal( 1, node.Y, 4 );
+			Assert.Equal( -Math.Cos( Math.PI / 6 ), quarter.X, 4 );
+			Assert.Equal( 0.5, quarter.Z, 4 );
 		}
 
 		[Fact]
@@ -55,6 +80,7 @@ namespace Helios.Tests
 		{
 			Galaxy galaxy = StarSystem.Instance.Galaxy;
 			galaxy.StarDiameter = 1;
+			galaxy.Stars[ 0 ].AbsMagnitude = 0;
 			galaxy.CreateStarfield();
 
 			MapObjectAttachedBillboard[] stars = galaxy.AttachedObjects.OfType<MapObjectAttachedBillboard>().ToArray();
@@ -62,6 +88,9 @@ namespace Helios.Tests
 			Assert.Equal( Galaxy.StarfieldDistance, stars[ 0 ].PositionOffset.Length(), 0 );
 			// The map gives the declination in degrees.
 			Assert.Equal( AstronomyUtils.DegToRad( galaxy.Stars[ 0 ].Declination ), new Ephemeris( stars[ 0 ].PositionOffset ).ToPolar().Vertical, 4 );
+			// The brighter a star, the lower its magnitude and the larger its billboard.
+			IEnumerable<int> indices = Enumerable.Range( 0, stars.Length );
+			Assert.Equal( indices.OrderBy( i => galaxy.Stars[ i ].AbsMagnitude ), indices.OrderByDescending( i => stars[ i ].ScaleOffset.X ) );
 		}
 
 		[Fact]

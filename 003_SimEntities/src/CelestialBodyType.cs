@@ -156,9 +156,9 @@ namespace SimEntities
 		public double InclinationPC
 		{
 			get { return inclinationPC; }
-			// Per-century rates are also reduced mod 360, so a rate of 400 degrees per century is
-			// stored as 40.
-			set { inclinationPC = value % 360; }
+			// A rate is stored as given: reduced mod 360 it would be wrong for any fraction of a
+			// century.
+			set { inclinationPC = value; }
 		}
 		///<summary>Orbital eccentricity.</summary>
 		[DefaultValue( 0 )]
@@ -191,8 +191,8 @@ namespace SimEntities
 		public double PeriapsisLongitudePC
 		{
 			get { return periapsisLongitudePC; }
-			// A rate above 360 degrees per century is reduced, for example 365 becomes 5.
-			set { periapsisLongitudePC = value % 360; }
+			// Stored as given, like every rate; a rate above 360 degrees per century is not reduced.
+			set { periapsisLongitudePC = value; }
 		}
 		///<summary>Mean longitude in degrees.</summary>
 		[DefaultValue( 0 )]
@@ -209,9 +209,9 @@ namespace SimEntities
 		public double MeanLongitudePC
 		{
 			get { return meanLongitudePC; }
-			// Mean longitude rates are often many full turns per century, and this setter keeps
-			// only the remainder, so 36000.5 is stored as 0.5.
-			set { meanLongitudePC = value % 360; }
+			// Mean longitude rates are often many full turns per century, and all of them are kept,
+			// so half a century of 36000.5 is 18000.25 degrees.
+			set { meanLongitudePC = value; }
 		}
 		///<summary>Longitude of the ascending node in degrees.</summary>
 		[DefaultValue( 0 )]
@@ -228,8 +228,8 @@ namespace SimEntities
 		public double AscendingNodeLongitudePC
 		{
 			get { return ascendingNodeLongitudePC; }
-			// Reduced mod 360; a value of -720.25 is stored as -0.25.
-			set { ascendingNodeLongitudePC = value % 360; }
+			// Stored as given, like every rate.
+			set { ascendingNodeLongitudePC = value; }
 		}
 		///<summary>Perturbation term b.</summary>
 		[DefaultValue( 0 )]

@@ -114,9 +114,10 @@ namespace SimEntities
 		{
 			MapObjectAttachedBillboard sp = new MapObjectAttachedBillboard();
 
-			// The sign of the magnitude is dropped, so -1.5 and 1.5 draw alike and magnitude 0
-			// gives size 0. E.g. base 30, magnitude -1.5 gives 45.
-			float diameter = baseDiameter * (float)Math.Abs(star.AbsMagnitude);
+			// A lower magnitude is a brighter star, drawn larger: the disc's area follows the
+			// brightness, so every 5 magnitudes less multiply the diameter by 10. E.g. base 30,
+			// magnitude 0 gives 30 and magnitude -5 gives 300.
+			float diameter = baseDiameter * (float)Math.Pow(10, -0.2 * star.AbsMagnitude);
 
 			sp.MaterialName = "Star";
 

@@ -76,20 +76,18 @@ namespace SimEntities
 			double sin_omega = Math.Sin( omega );
 			double cos_i = Math.Cos( d.Inclination );
 			double sin_i = Math.Sin( d.Inclination );
-			double omegaprime = AstronomyUtils.DegToRad( body.Type.PeriapsisLongitude );
+			// The argument of periapsis: the periapsis longitude is counted from the ascending node.
+			double omegaprime = AstronomyUtils.DegToRad( body.Type.PeriapsisLongitude - body.Type.AscendingNodeLongitude );
 			double cos_realAnom_omegaprime = Math.Cos( omegaprime + d.TrueAnomaly );
 			double sin_realAnom_omegaprime = Math.Sin( omegaprime + d.TrueAnomaly );
 
-			// heliocentric ecliptic coordinates calculation:
+			// heliocentric ecliptic coordinates calculation, already tilted by the inclination; the
+			// ecliptic's north is the view's up, so they are returned as they are:
 			double x = d.CurrentDistance * ( cos_omega * cos_realAnom_omegaprime - sin_omega * sin_realAnom_omegaprime * cos_i );
 			double y = d.CurrentDistance * ( sin_omega * cos_realAnom_omegaprime + cos_omega * sin_realAnom_omegaprime * cos_i );
 			double z = d.CurrentDistance * ( sin_realAnom_omegaprime * sin_i );
 
-			// converting to GL's corrdinate system:
-			double tempY = y * cos_i - z * sin_i;
-			double tempZ = y * sin_i + z * cos_i;
-
-			return new Vec3( (float)x, (float)tempY, (float)tempZ );
+			return new Vec3( (float)x, (float)y, (float)z );
 		}
 		
 		public override Quat BodyRotation( double timeDifference, CelestialBody body )

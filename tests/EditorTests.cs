@@ -141,6 +141,14 @@ namespace Helios.Tests
 			using( new Modal( Modal.Answer( DialogResult.Yes ) ) )
 				Call( form, "lbBodies_KeyDown", null, new KeyEventArgs( Keys.Delete ) );
 			Assert.False( File.Exists( file.Replace( "Planet1", "Planet2" ) ) );
+
+			// A template in a subfolder of Templates is read from there.
+			string templates = VirtualFileSystem.GetRealPathByVirtual( @"Astronomija\Types\Templates" );
+			Directory.CreateDirectory( Path.Combine( templates, "Small" ) );
+			File.Copy( Path.Combine( templates, "Planet.typeTemplate" ), Path.Combine( templates, "Small", "Moonlet.typeTemplate" ) );
+			using( new Modal( Fill( "cmbTemplate", "Moonlet" ) ) )
+				Click( form, "tbAddBody_Click" );
+			Assert.True( File.Exists( file.Replace( "Planet1", "Moonlet1" ) ) );
 		}
 
 		[Fact]

@@ -118,8 +118,8 @@ namespace HeliosEditor
 
         private void tbAddBody_Click(object sender, System.EventArgs e)
         {
-            // Templates are searched recursively, but the chosen one is later opened directly
-            // under Templates, so only the file name without extension goes into the combo box.
+            // Templates are searched recursively. The combo box shows each file name without
+            // extension, and the chosen template is opened from the folder it was found in.
             string[] templates = Engine.FileSystem.VirtualDirectory.GetFiles(
                 "Astronomija\\Types\\Templates", "*.typeTemplate", SearchOption.AllDirectories);
 
@@ -133,8 +133,9 @@ namespace HeliosEditor
             {
                 string typeName = bodyForm.cmbTemplate.Text;
                 StreamReader reader = new StreamReader(Engine.FileSystem.VirtualFileSystem.GetRealPathByVirtual(
-                    "Astronomija\\Types\\Templates\\" + typeName + ".typeTemplate"));
+                    templates[bodyForm.cmbTemplate.SelectedIndex]));
                 string body = reader.ReadToEnd();
+                reader.Close();
 
                 // Picks the first n for which UserDefined\<template><n>.type does not exist. For
                 // example, with Planet1 and Planet2 already present, template "Planet" yields the
@@ -900,6 +901,7 @@ namespace HeliosEditor
             StreamReader mapReader = new StreamReader(
                 Engine.FileSystem.VirtualFileSystem.GetRealPathByVirtual("Maps\\SolarSystem\\Map.Template.map"));
             string map = mapReader.ReadToEnd();
+            mapReader.Close();
 
             TextBlock bodies = new TextBlock();
             for (int i = 0; i < lbAvailableBodies.Items.Count; i++)

@@ -29,7 +29,7 @@ namespace SimEntities
 		/// </summary>
 		public double Z;
 		/// <summary>
-		/// Time component of the ephermeris.
+		/// Time component of the ephemeris.
 		/// </summary>
 		public double T;
 

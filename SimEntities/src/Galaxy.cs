@@ -112,27 +112,25 @@ namespace SimEntities
 
 		void CreateStar(StarItem star, float baseDiameter)
 		{
-			MapObjectAttachedBillboard sp = new MapObjectAttachedBillboard();
+			MapObjectAttachedBillboard billboard = new MapObjectAttachedBillboard();
 
 			// A lower magnitude is a brighter star, drawn larger: the disc's area follows the
 			// brightness, so every 5 magnitudes less multiply the diameter by 10. E.g. base 30,
 			// magnitude 0 gives 30 and magnitude -5 gives 300.
 			float diameter = baseDiameter * (float)Math.Pow(10, -0.2 * star.AbsMagnitude);
 
-			sp.MaterialName = "Star";
+			billboard.MaterialName = "Star";
 
 			Ephemeris e = new Ephemeris(
 				StarfieldDistance,
 				AstronomyUtils.DegToRad(star.RightAscension),
 				AstronomyUtils.DegToRad(star.Declination));
 
-			Vec3 pos = e.FromEquatorial().ToVec3();
-
 			// This is an offset from the galaxy, so every star sits at StarfieldDistance from it.
-			sp.PositionOffset = pos;
-			sp.ScaleOffset = new Vec3(diameter, diameter, diameter);
+			billboard.PositionOffset = e.FromEquatorial().ToVec3();
+			billboard.ScaleOffset = new Vec3(diameter, diameter, diameter);
 
-			Attach(sp);
+			Attach(billboard);
 		}
 
 		public void CreateStarfield()

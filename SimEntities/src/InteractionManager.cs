@@ -89,7 +89,7 @@ namespace SimEntities
 		{
 			// T is the time of the query, which ToTopocentric reads as the time of day.
 			Ephemeris absolute = new Ephemeris( 0, 0, 0, timeDifference );
-			CelestialBody temp = body;
+			CelestialBody current = body;
 
 			// Walks up the chain of primaries, adding each body's offset from its own primary
 			// until GetCentralBodyFor returns null. The body itself always contributes. For a
@@ -97,10 +97,10 @@ namespace SimEntities
 			do
 			{
 				// operator + keeps the left operand's T, so the sum keeps timeDifference.
-				absolute += RelativeEphemeris( timeDifference, temp );
-				temp = StarSystem.Instance.GetCentralBodyFor( temp );
+				absolute += RelativeEphemeris( timeDifference, current );
+				current = StarSystem.Instance.GetCentralBodyFor( current );
 			}
-			while( temp != null );
+			while( current != null );
 			
 			return absolute;
 		}
@@ -114,22 +114,22 @@ namespace SimEntities
 		public virtual Vec3 AbsolutePosition( double timeDifference, CelestialBody body )
 		{
 			Vec3 absolute = Vec3.Zero;
-			CelestialBody temp = body;
+			CelestialBody current = body;
 
 			// This is the same walk as AbsoluteEphemeris, but it accumulates in single-precision
 			// Vec3, so large summed distances lose precision.
 			do
 			{
-				absolute += RelativePosition( timeDifference, temp );
-				temp = StarSystem.Instance.GetCentralBodyFor( temp );
+				absolute += RelativePosition( timeDifference, current );
+				current = StarSystem.Instance.GetCentralBodyFor( current );
 			}
-			while( temp != null );
+			while( current != null );
 
 			return absolute;
 		}
 
 		/// <summary>
-		/// Gets the current posotion of the specified body, relative to its primary body.
+		/// Gets the current position of the specified body, relative to its primary body.
 		/// </summary>
 		/// <param name="timeDifference">Elapsed time since the epoch reference.</param>
 		/// <param name="body">Queried object's ID.</param>
@@ -137,7 +137,7 @@ namespace SimEntities
 		public abstract Ephemeris RelativeEphemeris( double timeDifference, CelestialBody body );
 
 		/// <summary>
-		/// Gets the current posotion of the specified body, relative to its primary body.
+		/// Gets the current position of the specified body, relative to its primary body.
 		/// </summary>
 		/// <param name="timeDifference">Elapsed time since the epoch reference.</param>
 		/// <param name="body">Queried object's ID.</param>

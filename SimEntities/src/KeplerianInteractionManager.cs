@@ -24,14 +24,14 @@ namespace SimEntities
 		/// </summary>
 		private static double FastSolveKeplerEquation( double M, double e )
 		{
-			double eccAnom = M, ff;
+			double eccAnom = M, delta;
 
 			do
 			{
-				ff = M + e * Math.Sin( eccAnom ) - eccAnom;
-				eccAnom += ff;
+				delta = M + e * Math.Sin( eccAnom ) - eccAnom;
+				eccAnom += delta;
 			}
-			while ( Math.Abs( ff ) > Tolerance );
+			while ( Math.Abs( delta ) > Tolerance );
 
 			return eccAnom;
 		}

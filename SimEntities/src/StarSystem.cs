@@ -150,9 +150,6 @@ namespace SimEntities
 
 		protected override void OnPostCreate( bool loaded )
 		{
-			if( instance == this )
-				instance = this;
-
 			base.OnPostCreate( loaded );
 
 			// Orbits and positions are set up before the timer starts ticking.

@@ -369,7 +369,7 @@ namespace Helios
             this.cmbOrbit.Name = "cmbOrbit";
             this.cmbOrbit.Size = new System.Drawing.Size(112, 21);
             this.cmbOrbit.TabIndex = 10;
-            this.cmbOrbit.SelectedIndexChanged += new System.EventHandler(this.cmdOrbit_SelectedIndexChanged);
+            this.cmbOrbit.SelectedIndexChanged += new System.EventHandler(this.cmbOrbit_SelectedIndexChanged);
             // 
             // radOrbitCam
             // 

@@ -462,13 +462,13 @@ namespace Helios
 				// The black copy is offset by a tenth of the font height to act as a drop shadow.
 				// The tracked body's coloured text is drawn at the shadow offset instead of the
 				// plain position.
-				float hotSpot = renderFont.Height / 10;
+				float shadowOffset = renderFont.Height / 10;
 				//render text with black background
-				renderer.AddText(name, posOnScreen + new Vec2(hotSpot, hotSpot), HorizontalAlign.Left, VerticalAlign.Bottom, colorBackground);
+				renderer.AddText(name, posOnScreen + new Vec2(shadowOffset, shadowOffset), HorizontalAlign.Left, VerticalAlign.Bottom, colorBackground);
 				if (body == SelectedBody && (camManager.Mode == CameraMode.Free || camManager.Mode == CameraMode.Geocentric || camManager.Mode == CameraMode.Topocentric)
 					|| body == camManager.FollowCamController.LookAtBody && camManager.Mode == CameraMode.Follow
 					|| body == camManager.OrbitCamController.OrbitBody && camManager.Mode == CameraMode.Orbit)
-					renderer.AddText(name, posOnScreen + new Vec2(hotSpot, hotSpot), HorizontalAlign.Left, VerticalAlign.Bottom, colorTrack);
+					renderer.AddText(name, posOnScreen + new Vec2(shadowOffset, shadowOffset), HorizontalAlign.Left, VerticalAlign.Bottom, colorTrack);
 				else
 					//render the text with real-time calculated position
 					renderer.AddText(name, posOnScreen, HorizontalAlign.Left, VerticalAlign.Bottom, colorForeground);
@@ -615,7 +615,7 @@ namespace Helios
 		}
 
 		/// <summary>
-		/// Update the equatorical information window
+		/// Update the equatorial information window
 		/// </summary>
 		private void UpdateInformationWindow()
 		{
@@ -696,7 +696,7 @@ namespace Helios
 		}
 
 		/// <summary>
-		/// RadioButton CkeckedChanged event handler
+		/// RadioButton CheckedChanged event handler
 		/// </summary>
 		private void cameraMode_CheckedChanged(object sender, EventArgs e)
 		{
@@ -777,7 +777,7 @@ namespace Helios
 			camManager.FollowCamController.LookAway = cbLookAway.Checked;
 		}
 
-		private void cmdOrbit_SelectedIndexChanged(object sender, EventArgs e)
+		private void cmbOrbit_SelectedIndexChanged(object sender, EventArgs e)
 		{
 			camManager.OrbitCamController.OrbitBody = Entities.Instance.GetByName(cmbOrbit.SelectedItem.ToString()) as CelestialBody;
 		}
@@ -866,7 +866,7 @@ namespace Helios
 					}
 				}
 
-				//eliptic coordinate representations
+				//ecliptic coordinate representations
 				switch (cmbDisplay.SelectedIndex)
 				{
 					case 0:

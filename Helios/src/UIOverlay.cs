@@ -1,5 +1,4 @@
 using System;
-using System.Collections.Generic;
 using System.Drawing;
 using System.Windows.Forms;
 
@@ -141,7 +140,7 @@ namespace Helios
         /// </summary>
         private Direction GetDirection(ref RenderOverlayData data)
         {
-            Vec2 maxName = new Vec2(
+            Vec2 nameSize = new Vec2(
                 data.renderer.DefaultFont.GetTextLength(data.body.Name),
                 data.renderer.DefaultFont.Height);
 
@@ -151,7 +150,7 @@ namespace Helios
                 // top edge go to TopLeft.
                 if (data.bodyRect.Y <= data.stackTL.Bottom)
                     return Direction.TopLeft;
-                else if (data.bodyRect.Y >= data.stackBL.Y - maxName.Y)
+                else if (data.bodyRect.Y >= data.stackBL.Y - nameSize.Y)
                     return Direction.BottomLeft;
                 else
                     return Direction.Left;
@@ -160,7 +159,7 @@ namespace Helios
             {
                 if (data.bodyRect.Y <= data.stackTR.Bottom)
                     return Direction.TopRight;
-                else if (data.bodyRect.Y >= data.stackBR.Y - maxName.Y)
+                else if (data.bodyRect.Y >= data.stackBR.Y - nameSize.Y)
                     return Direction.BottomRight;
                 else
                     return Direction.Right;
@@ -208,7 +207,7 @@ namespace Helios
         private void RenderWrappedName(ref RenderOverlayData data)
         {
             Vec2 renderPos = new Vec2();
-            Vec2 maxName = new Vec2(
+            Vec2 nameSize = new Vec2(
                 data.renderer.DefaultFont.GetTextLength(data.body.Name),
                 data.renderer.DefaultFont.Height);
             switch (data.bodyDir)
@@ -218,29 +217,29 @@ namespace Helios
                     renderPos.Y = data.stackTL.Bottom;
                     // The next TopLeft name goes below this one. Width tracks the widest name so
                     // far.
-                    data.stackTL.Height += maxName.Y;
-                    data.stackTL.Width = Math.Max(data.stackTL.Width, maxName.X);
+                    data.stackTL.Height += nameSize.Y;
+                    data.stackTL.Width = Math.Max(data.stackTL.Width, nameSize.X);
                     break;
                 case Direction.TopRight:
                     // stackTR.X stays 1, so this right-aligns the name to the screen edge.
-                    renderPos.X = data.stackTR.X - maxName.X;
+                    renderPos.X = data.stackTR.X - nameSize.X;
                     renderPos.Y = data.stackTR.Bottom;
-                    data.stackTR.Height += maxName.Y;
-                    data.stackTR.Width = Math.Max(data.stackTR.Width, maxName.X);
+                    data.stackTR.Height += nameSize.Y;
+                    data.stackTR.Width = Math.Max(data.stackTR.Width, nameSize.X);
                     break;
                 case Direction.BottomLeft:
                     renderPos.X = data.stackBL.X;
                     // Bottom stacks grow upward: the name sits one line above the current top of
                     // the stack, then the stack top moves up by the same amount.
-                    renderPos.Y = data.stackBL.Y - maxName.Y;
-                    data.stackBL.Y -= maxName.Y;
-                    data.stackBL.Width = Math.Max(data.stackBL.Width, maxName.X);
+                    renderPos.Y = data.stackBL.Y - nameSize.Y;
+                    data.stackBL.Y -= nameSize.Y;
+                    data.stackBL.Width = Math.Max(data.stackBL.Width, nameSize.X);
                     break;
                 case Direction.BottomRight:
-                    renderPos.X = data.stackBR.X - maxName.X;
-                    renderPos.Y = data.stackBR.Y - maxName.Y;
-                    data.stackBR.Y -= maxName.Y;
-                    data.stackBR.Width = Math.Max(data.stackBR.Width, maxName.X);
+                    renderPos.X = data.stackBR.X - nameSize.X;
+                    renderPos.Y = data.stackBR.Y - nameSize.Y;
+                    data.stackBR.Y -= nameSize.Y;
+                    data.stackBR.Width = Math.Max(data.stackBR.Width, nameSize.X);
                     break;
                 case Direction.Top:
                     // Edge names are not stacked and follow the body's projected coordinate along
@@ -254,10 +253,10 @@ namespace Helios
                     break;
                 case Direction.Bottom:
                     renderPos.X = data.bodyRect.X;
-                    renderPos.Y = 1f - maxName.Y;
+                    renderPos.Y = 1f - nameSize.Y;
                     break;
                 case Direction.Right:
-                    renderPos.X = 1f - maxName.X;
+                    renderPos.X = 1f - nameSize.X;
                     renderPos.Y = data.bodyRect.Y;
                     break;
             }
@@ -269,14 +268,13 @@ namespace Helios
         /// </summary>
         public void RenderOverlay(GuiRenderer renderer, Camera camera)
         {
-            List<StarSystem.OrbitingBodyItem>.Enumerator enumerator = fBodyManager.Bodies.GetEnumerator();
             fCamera = camera;
 
             RenderOverlayData data = new RenderOverlayData(renderer);
 
-            while (enumerator.MoveNext())
+            foreach (StarSystem.OrbitingBodyItem item in fBodyManager.Bodies)
             {
-                data.body = enumerator.Current.OrbitingBody;
+                data.body = item.OrbitingBody;
                 data.bodyRect = GetBodyRect(data.body);
                 // The direction must be computed before any wrapped name for this body is drawn,
                 // because it reads stack sizes that earlier bodies have grown.

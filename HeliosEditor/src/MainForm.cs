@@ -205,7 +205,7 @@ namespace HeliosEditor
                 {
                     if (!(bodyForm.Controls[i] is TextBox))
                         continue;
-                    TextBox tb = (bodyForm.Controls[i] as TextBox);
+                    TextBox tb = bodyForm.Controls[i] as TextBox;
 
                     // An emptied field removes the attribute rather than storing an empty value.
                     if (tb.Text == "")
@@ -342,10 +342,9 @@ namespace HeliosEditor
                 lbBodies.Items.Clear();
 
                 // Only entity types that are celestial body types are listed, by their type name.
-                IEnumerator<Engine.EntitySystem.EntityType> bodies = Engine.EntitySystem.EntityTypes.Instance.Types.GetEnumerator();
-                while (bodies.MoveNext())
-                    if (bodies.Current is SimEntities.CelestialBodyType)
-                        lbBodies.Items.Add(bodies.Current.Name);
+                foreach (Engine.EntitySystem.EntityType type in Engine.EntitySystem.EntityTypes.Instance.Types)
+                    if (type is SimEntities.CelestialBodyType)
+                        lbBodies.Items.Add(type.Name);
             }
             finally
             {
@@ -381,8 +380,8 @@ namespace HeliosEditor
                 // A new body gets one more than the largest UIN in use. For example, with UINs 3
                 // and 7 it gets 8; with none at all it gets 1.
                 long max = 0;
-                foreach (KeyValuePair<string, long> p in UINs)
-                    max = Math.Max(max, p.Value);
+                foreach (KeyValuePair<string, long> pair in UINs)
+                    max = Math.Max(max, pair.Value);
                 UINs[item] = max + 1;
             }
             lbAvailableBodies_SelectedIndexChanged(null, null);
@@ -538,12 +537,11 @@ namespace HeliosEditor
                 // two map entities share a name.
                 UINs.Clear();
 
-                LinkedList<Engine.EntitySystem.Entity>.Enumerator bodies = Engine.MapSystem.Map.Instance.Children.GetEnumerator();
-                while (bodies.MoveNext())
-                    if (bodies.Current is SimEntities.CelestialBody)
+                foreach (Engine.EntitySystem.Entity body in Engine.MapSystem.Map.Instance.Children)
+                    if (body is SimEntities.CelestialBody)
                     {
-                        lbAvailableBodies.Items.Add(bodies.Current.Name);
-                        UINs.Add(bodies.Current.Name, bodies.Current.UIN);
+                        lbAvailableBodies.Items.Add(body.Name);
+                        UINs.Add(body.Name, body.UIN);
                     }
             }
             finally
@@ -569,9 +567,9 @@ namespace HeliosEditor
                     TreeNodeCollection nodes = tvOrbits.Nodes;
                     if (item.CentralBody != null)
                     {
-                        TreeNode[] foundNode = nodes.Find(item.CentralBody.UIN.ToString(), true);
-                        if (foundNode.Length > 0)
-                            nodes = foundNode[0].Nodes;
+                        TreeNode[] foundNodes = nodes.Find(item.CentralBody.UIN.ToString(), true);
+                        if (foundNodes.Length > 0)
+                            nodes = foundNodes[0].Nodes;
                     }
 
                     TreeNode node = nodes.Add(item.OrbitingBody.UIN.ToString(), item.OrbitingBody.Name);
@@ -640,18 +638,18 @@ namespace HeliosEditor
             starForm.Text = "Add " + starForm.Text;
             if (starForm.ShowDialog() == DialogResult.OK)
             {
-                ListViewItem i = new ListViewItem(starForm.edName.Text);
-                i.SubItems.Add(starForm.edBayerName.Text);
-                i.SubItems.Add(starForm.edDistance.Text);
-                i.SubItems.Add(starForm.edRightAscension.Text);
-                i.SubItems.Add(starForm.edDeclination.Text);
-                i.SubItems.Add(starForm.edAbsMagnitude.Text);
+                ListViewItem item = new ListViewItem(starForm.edName.Text);
+                item.SubItems.Add(starForm.edBayerName.Text);
+                item.SubItems.Add(starForm.edDistance.Text);
+                item.SubItems.Add(starForm.edRightAscension.Text);
+                item.SubItems.Add(starForm.edDeclination.Text);
+                item.SubItems.Add(starForm.edAbsMagnitude.Text);
                 
                 // A new star is inserted above the first selected row, or appended when nothing is
                 // selected.
                 if (lvuGalaxy.IsAnySelected())
-                    lvGalaxy.Items.Insert(lvGalaxy.SelectedItems[0].Index, i); else
-                        lvGalaxy.Items.Add(i);
+                    lvGalaxy.Items.Insert(lvGalaxy.SelectedItems[0].Index, item); else
+                        lvGalaxy.Items.Add(item);
             }
         }
 
@@ -661,23 +659,23 @@ namespace HeliosEditor
 
             starForm.Text = "Modify " + starForm.Text;
 
-            ListViewItem i = lvGalaxy.SelectedItems[0];
+            ListViewItem item = lvGalaxy.SelectedItems[0];
 
-            starForm.edName.Text = i.SubItems[0].Text;
-            starForm.edBayerName.Text = i.SubItems[1].Text;
-            starForm.edDistance.Text = i.SubItems[2].Text;
-            starForm.edRightAscension.Text = i.SubItems[3].Text;
-            starForm.edDeclination.Text = i.SubItems[4].Text;
-            starForm.edAbsMagnitude.Text = i.SubItems[5].Text;
+            starForm.edName.Text = item.SubItems[0].Text;
+            starForm.edBayerName.Text = item.SubItems[1].Text;
+            starForm.edDistance.Text = item.SubItems[2].Text;
+            starForm.edRightAscension.Text = item.SubItems[3].Text;
+            starForm.edDeclination.Text = item.SubItems[4].Text;
+            starForm.edAbsMagnitude.Text = item.SubItems[5].Text;
 
             if (starForm.ShowDialog() == DialogResult.OK)
             {
-                i.SubItems[0].Text = starForm.edName.Text;
-                i.SubItems[1].Text = starForm.edBayerName.Text;
-                i.SubItems[2].Text = starForm.edDistance.Text;
-                i.SubItems[3].Text = starForm.edRightAscension.Text;
-                i.SubItems[4].Text = starForm.edDeclination.Text;
-                i.SubItems[5].Text = starForm.edAbsMagnitude.Text;
+                item.SubItems[0].Text = starForm.edName.Text;
+                item.SubItems[1].Text = starForm.edBayerName.Text;
+                item.SubItems[2].Text = starForm.edDistance.Text;
+                item.SubItems[3].Text = starForm.edRightAscension.Text;
+                item.SubItems[4].Text = starForm.edDeclination.Text;
+                item.SubItems[5].Text = starForm.edAbsMagnitude.Text;
             }
         }
 
@@ -704,14 +702,14 @@ namespace HeliosEditor
                 lvGalaxy.Items.Clear();
                 // The star's proper name fills the "Bayer Name" column; SaveMap writes that column
                 // back as properName.
-                foreach (SimEntities.Galaxy.StarItem i in orbitManager.Galaxy.Stars)
+                foreach (SimEntities.Galaxy.StarItem star in orbitManager.Galaxy.Stars)
                 {
-                    ListViewItem item = new ListViewItem(i.Name);
-                    item.SubItems.Add(i.ProperName);
-                    item.SubItems.Add(i.Distance.ToString());
-                    item.SubItems.Add(i.RightAscension.ToString());
-                    item.SubItems.Add(i.Declination.ToString());
-                    item.SubItems.Add(i.AbsMagnitude.ToString());
+                    ListViewItem item = new ListViewItem(star.Name);
+                    item.SubItems.Add(star.ProperName);
+                    item.SubItems.Add(star.Distance.ToString());
+                    item.SubItems.Add(star.RightAscension.ToString());
+                    item.SubItems.Add(star.Declination.ToString());
+                    item.SubItems.Add(star.AbsMagnitude.ToString());
                     lvGalaxy.Items.Add(item);
                 }
             }
@@ -770,15 +768,15 @@ namespace HeliosEditor
             locationForm.Text = "Add " + locationForm.Text;
             if (locationForm.ShowDialog() == DialogResult.OK)
             {
-                ListViewItem i = new ListViewItem(locationForm.edName.Text);
-                i.SubItems.Add(locationForm.edLatitude.Text);
-                i.SubItems.Add(locationForm.edLongitude.Text);
+                ListViewItem item = new ListViewItem(locationForm.edName.Text);
+                item.SubItems.Add(locationForm.edLatitude.Text);
+                item.SubItems.Add(locationForm.edLongitude.Text);
 
                 // A new location is inserted above the first selected row, or appended when
                 // nothing is selected.
                 if (lvuLocations.IsAnySelected())
-                    lvLocations.Items.Insert(lvLocations.SelectedItems[0].Index, i); else
-                        lvLocations.Items.Add(i);
+                    lvLocations.Items.Insert(lvLocations.SelectedItems[0].Index, item); else
+                        lvLocations.Items.Add(item);
             }
         }
 
@@ -787,17 +785,17 @@ namespace HeliosEditor
             LocationForm locationForm = new LocationForm();
             locationForm.Text = "Modify " + locationForm.Text;
 
-            ListViewItem i = lvLocations.SelectedItems[0];
+            ListViewItem item = lvLocations.SelectedItems[0];
 
-            locationForm.edName.Text = i.SubItems[0].Text;
-            locationForm.edLatitude.Text = i.SubItems[1].Text;
-            locationForm.edLongitude.Text = i.SubItems[2].Text;
+            locationForm.edName.Text = item.SubItems[0].Text;
+            locationForm.edLatitude.Text = item.SubItems[1].Text;
+            locationForm.edLongitude.Text = item.SubItems[2].Text;
 
             if (locationForm.ShowDialog() == DialogResult.OK)
             {
-                i.SubItems[0].Text = locationForm.edName.Text;
-                i.SubItems[1].Text = locationForm.edLatitude.Text;
-                i.SubItems[2].Text = locationForm.edLongitude.Text;
+                item.SubItems[0].Text = locationForm.edName.Text;
+                item.SubItems[1].Text = locationForm.edLatitude.Text;
+                item.SubItems[2].Text = locationForm.edLongitude.Text;
             }
         }
 
@@ -823,22 +821,19 @@ namespace HeliosEditor
             {
                 lvLocations.Items.Clear();
 
-                TextBlock d = TextBlockUtils.LoadFromVirtualFile("Definitions\\Locations.txt");
+                TextBlock locations = TextBlockUtils.LoadFromVirtualFile("Definitions\\Locations.txt");
 
-                List<TextBlock>.Enumerator l = d.Children.GetEnumerator();
-                while (l.MoveNext())
+                foreach (TextBlock location in locations.Children)
                 {
-                    TextBlock a = l.Current;
-
                     // Names are stored with underscores and shown with spaces; saving turns spaces
                     // back into underscores. A name typed with an underscore therefore reloads
                     // with a space.
-                    ListViewItem i = new ListViewItem(a.Name.Replace('_', ' '));
+                    ListViewItem item = new ListViewItem(location.Name.Replace('_', ' '));
                     // Only the first row starts selected.
-                    i.Selected = lvLocations.Items.Count == 0;
-                    i.SubItems.Add(a.GetAttribute("lat"));
-                    i.SubItems.Add(a.GetAttribute("lon"));
-                    lvLocations.Items.Add(i);
+                    item.Selected = lvLocations.Items.Count == 0;
+                    item.SubItems.Add(location.GetAttribute("lat"));
+                    item.SubItems.Add(location.GetAttribute("lon"));
+                    lvLocations.Items.Add(item);
                 }
             }
             finally
@@ -851,19 +846,19 @@ namespace HeliosEditor
         {
             // The whole location list replaces Definitions\Locations.txt; row order becomes file
             // order.
-            TextBlock d = new TextBlock();
+            TextBlock locations = new TextBlock();
             for (int i = 0; i < lvLocations.Items.Count; i++)
             {
                 ListViewItem item = lvLocations.Items[i];
 
-                TextBlock l = d.AddChild(item.SubItems[0].Text.Replace(' ', '_'));
-                l.SetAttribute("lat", item.SubItems[1].Text);
-                l.SetAttribute("lon", item.SubItems[2].Text);
+                TextBlock location = locations.AddChild(item.SubItems[0].Text.Replace(' ', '_'));
+                location.SetAttribute("lat", item.SubItems[1].Text);
+                location.SetAttribute("lon", item.SubItems[2].Text);
             }
 
             StreamWriter sw = new StreamWriter(
                 Engine.FileSystem.VirtualFileSystem.GetRealPathByVirtual("Definitions\\Locations.txt"));
-            sw.Write(d.DumpToString());
+            sw.Write(locations.DumpToString());
             sw.Close();
         }
 
@@ -871,12 +866,12 @@ namespace HeliosEditor
         /// Depth-first, parent before children. Every central body is written before its
         /// satellites, which is the order ReloadOrbits needs to rebuild the hierarchy.
         /// </summary>
-        private void AddOrbits(TextBlock orbits, TreeNode p)
+        private void AddOrbits(TextBlock orbits, TreeNode parent)
         {
-            for (TreeNode node = p.FirstNode; node != null; node = node.NextNode)
+            for (TreeNode node = parent.FirstNode; node != null; node = node.NextNode)
             {
                 TextBlock orbit = orbits.AddChild("item");
-                orbit.SetAttribute("centralBody", p.Tag.ToString());
+                orbit.SetAttribute("centralBody", parent.Tag.ToString());
                 orbit.SetAttribute("orbitingBody", node.Tag.ToString());
 
                 AddOrbits(orbits, node);
